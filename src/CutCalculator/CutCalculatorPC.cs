@@ -144,7 +144,8 @@ namespace CutCalculator
         /// Reads the number of labels per die and prints the die-cutting price for the band that
         /// holds perim. The bands run upper bound included and lower bound left out, so a perimeter
         /// of exactly 50 uses PricesUpTo50 and 51 uses PricesUpTo100. Each band is a separate if
-        /// rather than else-if, but the ranges do not overlap, so at most one of them runs.
+        /// rather than else-if, but the ranges do not overlap, so at most one of them runs. A
+        /// perimeter over 2000 prints the "no data" notice.
         /// </summary>
         public static void cutCount()
         {
@@ -627,6 +628,12 @@ namespace CutCalculator
                         PABCSystem.PABCSystem.writeln(CostLabelsUpTo2000);
                     }
                 }
+            }
+            // A perimeter past the last band has no table, so it gets the same notice.
+            if (perim > 2000)
+            {
+                PABCSystem.PABCSystem.writeln("Нет данных по стоимости высечки с заданными параметрами.");
+                PABCSystem.PABCSystem.writeln("Свяжитесь с Анной Ивановой (ударение на второй слог).");
             }
         }
         

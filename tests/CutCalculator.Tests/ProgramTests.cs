@@ -59,6 +59,8 @@ namespace CutCalculator.Tests
             string output = Run("2\n30\n11\n\n");
             Assert.Contains("Нет данных по стоимости высечки с заданными параметрами.", output);
             Assert.DoesNotContain("Стоимость высечки равна", output);
+            // A perimeter past the last band (2200 mm) gets the same notice.
+            Assert.Contains("Нет данных по стоимости высечки с заданными параметрами.", Run("1\n600\n500\n1\n\n"));
         }
 
         [Fact]
