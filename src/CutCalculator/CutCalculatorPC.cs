@@ -110,9 +110,7 @@ namespace CutCalculator
             // The buffer is resized to three slots on every call, so it is set up on first use and
             // reused afterwards. The three slots are the text before the value, the value, and the
             // unit.
-            ref object[] labels = ref SquareLabelBuffer;
-            int size = 3;
-            System.Array.Resize(ref labels, size);
+            System.Array.Resize(ref SquareLabelBuffer, 3);
             SquareLabelBuffer[0] = "Периметр одной этикетки равен ";
             SquareLabelBuffer[1] = perim;
             SquareLabelBuffer[2] = " мм";
@@ -131,9 +129,7 @@ namespace CutCalculator
             // gives 94.245 and then 94. Like perimSquare, it leaves the result in perim for
             // cutCount.
             perim = PABCSystem.PABCSystem.Int(x * 3.1415);
-            ref object[] labels = ref RoundLabelBuffer;
-            int size = 3;
-            System.Array.Resize(ref labels, size);
+            System.Array.Resize(ref RoundLabelBuffer, 3);
             RoundLabelBuffer[0] = "Периметр одной этикетки равен ";
             RoundLabelBuffer[1] = perim;
             RoundLabelBuffer[2] = " мм";
@@ -171,9 +167,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo25;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo25, 3);
                         CostLabelsUpTo25[0] = "Стоимость высечки равна ";
                         // The table price has a fixed surcharge of 30 added to it, so a table
                         // entry of 100 is printed as 130. The same surcharge is written into every
@@ -199,9 +193,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo50;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo50, 3);
                         CostLabelsUpTo50[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo50[1] = PricesUpTo50[i - 1] + 1 * 30;
                         CostLabelsUpTo50[2] = " евро.";
@@ -221,9 +213,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo100;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo100, 3);
                         CostLabelsUpTo100[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo100[1] = PricesUpTo100[i - 1] + 1 * 30;
                         CostLabelsUpTo100[2] = " евро.";
@@ -243,9 +233,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo150;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo150, 3);
                         CostLabelsUpTo150[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo150[1] = PricesUpTo150[i - 1] + 1 * 30;
                         CostLabelsUpTo150[2] = " евро.";
@@ -265,9 +253,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo200;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo200, 3);
                         CostLabelsUpTo200[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo200[1] = PricesUpTo200[i - 1] + 1 * 30;
                         CostLabelsUpTo200[2] = " евро.";
@@ -287,9 +273,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo250;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo250, 3);
                         CostLabelsUpTo250[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo250[1] = PricesUpTo250[i - 1] + 1 * 30;
                         CostLabelsUpTo250[2] = " евро.";
@@ -309,9 +293,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo300;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo300, 3);
                         CostLabelsUpTo300[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo300[1] = PricesUpTo300[i - 1] + 1 * 30;
                         CostLabelsUpTo300[2] = " евро.";
@@ -331,9 +313,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo350;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo350, 3);
                         CostLabelsUpTo350[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo350[1] = PricesUpTo350[i - 1] + 1 * 30;
                         CostLabelsUpTo350[2] = " евро.";
@@ -353,9 +333,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo400;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo400, 3);
                         CostLabelsUpTo400[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo400[1] = PricesUpTo400[i - 1] + 1 * 30;
                         CostLabelsUpTo400[2] = " евро.";
@@ -375,9 +353,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo450;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo450, 3);
                         CostLabelsUpTo450[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo450[1] = PricesUpTo450[i - 1] + 1 * 30;
                         CostLabelsUpTo450[2] = " евро.";
@@ -397,9 +373,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo500;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo500, 3);
                         CostLabelsUpTo500[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo500[1] = PricesUpTo500[i - 1] + 1 * 30;
                         CostLabelsUpTo500[2] = " евро.";
@@ -419,9 +393,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo600;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo600, 3);
                         CostLabelsUpTo600[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo600[1] = PricesUpTo600[i - 1] + 1 * 30;
                         CostLabelsUpTo600[2] = " евро.";
@@ -441,9 +413,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo700;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo700, 3);
                         CostLabelsUpTo700[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo700[1] = PricesUpTo700[i - 1] + 1 * 30;
                         CostLabelsUpTo700[2] = " евро.";
@@ -463,9 +433,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo800;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo800, 3);
                         CostLabelsUpTo800[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo800[1] = PricesUpTo800[i - 1] + 1 * 30;
                         CostLabelsUpTo800[2] = " евро.";
@@ -485,9 +453,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo900;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo900, 3);
                         CostLabelsUpTo900[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo900[1] = PricesUpTo900[i - 1] + 1 * 30;
                         CostLabelsUpTo900[2] = " евро.";
@@ -507,9 +473,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo1000;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo1000, 3);
                         CostLabelsUpTo1000[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo1000[1] = PricesUpTo1000[i - 1] + 1 * 30;
                         CostLabelsUpTo1000[2] = " евро.";
@@ -531,9 +495,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo1200;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo1200, 3);
                         CostLabelsUpTo1200[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo1200[1] = PricesUpTo1200[i - 1] + 1 * 30;
                         CostLabelsUpTo1200[2] = " евро.";
@@ -553,9 +515,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo1400;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo1400, 3);
                         CostLabelsUpTo1400[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo1400[1] = PricesUpTo1400[i - 1] + 1 * 30;
                         CostLabelsUpTo1400[2] = " евро.";
@@ -575,9 +535,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo1600;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo1600, 3);
                         CostLabelsUpTo1600[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo1600[1] = PricesUpTo1600[i - 1] + 1 * 30;
                         CostLabelsUpTo1600[2] = " евро.";
@@ -597,9 +555,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo1800;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo1800, 3);
                         CostLabelsUpTo1800[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo1800[1] = PricesUpTo1800[i - 1] + 1 * 30;
                         CostLabelsUpTo1800[2] = " евро.";
@@ -619,9 +575,7 @@ namespace CutCalculator
                 {
                     if (i == number)
                     {
-                        ref object[] labels = ref CostLabelsUpTo2000;
-                        int size = 3;
-                        System.Array.Resize(ref labels, size);
+                        System.Array.Resize(ref CostLabelsUpTo2000, 3);
                         CostLabelsUpTo2000[0] = "Стоимость высечки равна ";
                         CostLabelsUpTo2000[1] = PricesUpTo2000[i - 1] + 1 * 30;
                         CostLabelsUpTo2000[2] = " евро.";
