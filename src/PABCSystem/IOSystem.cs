@@ -1,6 +1,3 @@
-using System.Collections.Concurrent;
-using PABCSystem;
-
 namespace PABCSystem
 {
   /// <summary>
